@@ -1830,13 +1830,13 @@ namespace EpUiPrf
 
 
         /// <summary>
-        /// This plain form always returns the boxed value true, whatever the name.
+        /// This plain form always returns null, whatever the name, as no value is kept.
         /// </summary>
         public object GetContextValue(string sContextName)
 		{
 			try
 			{
-				return true;             
+				return null;             
             }
 			catch (Exception ex)
 			{              

@@ -253,9 +253,9 @@ namespace EpUiPrf
         {
             try
             {
-                // Unlike GetContextValue_Start and GetContextValue_End, which return null, this
-                // interface method returns the boxed value true for every context name.
-                object sRetValue = true;
+                // Like GetContextValue_Start and GetContextValue_End, this interface method
+                // returns null for every context name.
+                object sRetValue = null;
                 return sRetValue;
             }
             catch (Exception e)
@@ -1597,8 +1597,8 @@ namespace EpUiPrf
         {
             try
             {
-                // null is the pass-through result at this stage; it differs from the true returned
-                // by the interface method GetContextValue.
+                // null is the pass-through result at this stage, as in the interface method
+                // GetContextValue.
                 return null;
             }
             catch (Exception e)

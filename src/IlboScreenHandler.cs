@@ -244,10 +244,9 @@ namespace EpUiPrf
 			//ILBO0014
 			try 
 			{
-				// Returns a boxed true for every context name. GetContextValue_Start, _End and
-				// _ErrHdlr return null instead, so a caller that tests the result for null gets
-				// different answers depending on which one it calls.
-				object sContextValue = true ;
+				// Returns null for every context name, as GetContextValue_Start, _End and
+				// _ErrHdlr do.
+				object sContextValue = null ;
 				return sContextValue;
 			}
 			catch (Exception ex)
@@ -1533,7 +1532,7 @@ namespace EpUiPrf
 			//ILBO0014
 			try 
 			{
-				// Returns null for every context name, unlike GetContextValue, which returns true.
+				// Returns null for every context name, as GetContextValue does.
 				object sContextValue = null ;
 				return sContextValue;
 			}

@@ -338,7 +338,7 @@ namespace EpUiPrf
 
                 #endregion
 
-                return true;
+                return null;
             }
             catch (Exception e)
             {
@@ -2123,7 +2123,7 @@ namespace EpUiPrf
         }
 
         /// <summary>
-        /// Returns null by default, while the old GetContextValue returns true. Code in the regions
+        /// Returns null by default, as the old GetContextValue does. Code in the regions
         /// has to return its own value for a real lookup.
         /// </summary>
         public Object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)

@@ -247,9 +247,8 @@ namespace EpUiPrf
 			try
 			{
 				
-				// The default context value returned here is the boxed bool true, not null.
-				// Callers that test for null get a non-null object.
-				return true;
+				// The default context value returned here is null, as no value is kept.
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -1802,8 +1801,8 @@ namespace EpUiPrf
 			try
 			{
 				
-				// The _Start, _End and _ErrHdlr context hooks return null by default, while
-				// GetContextValue itself returns true.
+				// The _Start, _End and _ErrHdlr context hooks return null by default, as
+				// GetContextValue itself does.
 				return null;
 			}
 			catch (Exception ex)

@@ -338,8 +338,8 @@ namespace EpUiPrf
 		#region - Method - GetContextValue
 
 		/// <summary>
-		/// This is the only method whose default return sits after the try/catch. It hands back the
-		/// boxed value true, not null, which the GetContextValue_* hooks return.
+		/// This is the only method whose default return sits after the try/catch. It hands back
+		/// null, as the GetContextValue_* hooks do.
 		/// </summary>
 		public object GetContextValue(string sContextName)
 		{
@@ -352,8 +352,8 @@ namespace EpUiPrf
 				throw new Exception(ex.Message, ex);
 			}
 
-			// The boxed bool is returned as the context value for every name.
-			return true;
+			// null is returned as the context value for every name.
+			return null;
 		}
 
 		#endregion
@@ -1745,7 +1745,7 @@ namespace EpUiPrf
 
 		#region - INTERFACE IN USE
 		/// <summary>
-		/// Returns null, unlike GetContextValue above, which returns true.
+		/// Returns null, as GetContextValue above does.
 		/// </summary>
 		public object  GetContextValue_Start(ref string  sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{

@@ -287,9 +287,8 @@ namespace EpUiPrf
 				throw new Exception(Ex.Message,Ex);
 			}
 
-            // This runs after the empty try, so every context name yields the boxed boolean true,
-            // never null. Callers that cast the result to another type will fail.
-            return true;
+            // This runs after the empty try, so every context name yields null, as none is kept.
+            return null;
         }
 
         #endregion
@@ -2051,8 +2050,7 @@ namespace EpUiPrf
         }
 
 		/// <summary>
-		/// This hook returns null, while the IContext GetContextValue above returns true. The two
-		/// paths give different answers for the same name.
+		/// This hook returns null, as does the IContext GetContextValue above.
 		/// </summary>
 		public object GetContextValue_Start(ref string sContextName,
 												ref Dictionary<string, object> htContextItems)

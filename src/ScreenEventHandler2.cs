@@ -226,9 +226,9 @@ namespace EpUiPrf
 		{
 			try
 			{
-				// Returns a boxed true for every context name. This differs from
-				// GetContextValue_Start and GetContextValue_End, which return null.
-				return true;
+				// Returns null for every context name, as
+				// GetContextValue_Start and GetContextValue_End do.
+				return null;
 			}
 			catch (Exception ex) 
 			{

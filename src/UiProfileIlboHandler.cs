@@ -232,7 +232,7 @@ namespace EpUiPrf
             }
         }
         /// <summary>
-        /// The value is not stored anywhere, so a later GetContextValue call still returns true.
+        /// The value is not stored anywhere, so a later GetContextValue call still returns null.
         /// </summary>
         public void SetContextValue(string sContextName, object sContextValue)
         {
@@ -249,8 +249,7 @@ namespace EpUiPrf
             }
         }
         /// <summary>
-        /// Returns the boxed value true for any context name, not null. The GetContextValue stage
-        /// hooks further down return null.
+        /// Returns null for any context name, as the GetContextValue stage hooks further down do.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
@@ -258,7 +257,7 @@ namespace EpUiPrf
             {
 
                 // Every context name yields the same value, regardless of sContextName.
-                return true;
+                return null;
             }
             catch (Exception ex)
             {

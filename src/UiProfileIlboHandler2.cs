@@ -264,17 +264,16 @@ namespace EpUiPrf
         }
 
         /// <summary>
-        /// This returns a boxed true whatever name is asked for. Callers cast the result
-        /// themselves.
+        /// This returns null whatever name is asked for, as no value is kept.
         /// </summary>
         public object GetContextValue(string sContextName)
         {
 
             try
             {
-                // Every context name gets the same value here. The _Start, _End and _ErrHdlr
-                // callouts below return null instead.
-                return true;
+                // Every context name gets the same value here, null, as the _Start, _End and
+                // _ErrHdlr callouts below return.
+                return null;
             }
             catch (Exception ex)
             {
@@ -1804,7 +1803,7 @@ namespace EpUiPrf
 
 
         /// <summary>
-        /// These callouts return null, while the IILBO GetContextValue method returns true.
+        /// These callouts return null, as the IILBO GetContextValue method does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Dictionary<string, object> htContextItems)
         {

@@ -227,7 +227,7 @@ namespace EpUiPrf.Tests
 			((IContext)callout).SetContextValue(contextName, value);
 			hooks.SetContextValue_End(ref contextName, ref value, ref items);
 			hooks.SetContextValue_ErrHdlr(ref contextName, ref value, ref items, ref ex);
-			Assert.Equal(true, ((IContext)callout).GetContextValue(contextName));
+			Assert.Null(((IContext)callout).GetContextValue(contextName));
 			Assert.Null(hooks.GetContextValue_Start(ref contextName, ref items));
 			Assert.Null(hooks.GetContextValue_End(ref contextName, ref items));
 			Assert.Null(hooks.GetContextValue_ErrHdlr(ref contextName, ref items, ref ex));
