@@ -1557,7 +1557,7 @@ namespace EpUiPrf
             }
             catch (Exception ex)
             {
-                FillMessageObject("eovwfcdcmpwohstinq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eovwfcdcmpwohstinq : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1569,7 +1569,7 @@ namespace EpUiPrf
             }
             catch (Exception ex)
             {
-                FillMessageObject("eovwfcdcmpwohstinq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eovwfcdcmpwohstinq : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1668,7 +1668,7 @@ namespace EpUiPrf
             }
             catch (Exception ex)
             {
-                FillMessageObject("eovwfcdcmpwohstinq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eovwfcdcmpwohstinq : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1680,7 +1680,7 @@ namespace EpUiPrf
             }
             catch (Exception ex)
             {
-                FillMessageObject("eovwfcdcmpwohstinq : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("eovwfcdcmpwohstinq : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

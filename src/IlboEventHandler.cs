@@ -1402,8 +1402,8 @@ namespace EpUiPrf
             }
         }
         /// <summary>
-        /// The PreProcess2 and PreProcess3 After_ExecuteService hooks report as PreProcess1 with
-        /// ILBO0011, not under their own code and label.
+        /// The PreProcess2 and PreProcess3 After_ExecuteService hooks report under their own code
+        /// and label.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1414,7 +1414,7 @@ namespace EpUiPrf
             }
             catch (Exception e)
             {
-                FillMessageObject("IlboEventHandler : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("IlboEventHandler : PreProcess2()", "ILBO0012", e.Message);
                 throw (new System.Exception(e.Message, e));
             }
         }
@@ -1427,7 +1427,7 @@ namespace EpUiPrf
             }
             catch (Exception e)
             {
-                FillMessageObject("IlboEventHandler : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("IlboEventHandler : PreProcess2()", "ILBO0012", e.Message);
                 throw (new System.Exception(e.Message, e));
             }
         }
@@ -1521,7 +1521,7 @@ namespace EpUiPrf
             }
             catch (Exception e)
             {
-                FillMessageObject("IlboEventHandler : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("IlboEventHandler : PreProcess3()", "ILBO0013", e.Message);
                 throw (new System.Exception(e.Message, e));
             }
         }
@@ -1534,7 +1534,7 @@ namespace EpUiPrf
             }
             catch (Exception e)
             {
-                FillMessageObject("IlboEventHandler : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("IlboEventHandler : PreProcess3()", "ILBO0013", e.Message);
                 throw (new System.Exception(e.Message, e));
             }
         }

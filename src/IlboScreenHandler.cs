@@ -1367,7 +1367,7 @@ namespace EpUiPrf
 			}
 						catch (Exception ex) 
 			{
-                FillMessageObject("IlboScreenHandler : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("IlboScreenHandler : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1379,7 +1379,7 @@ namespace EpUiPrf
 			}
 						catch (Exception ex) 
 			{
-                FillMessageObject("IlboScreenHandler : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("IlboScreenHandler : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1463,7 +1463,7 @@ namespace EpUiPrf
 			}
 						catch (Exception ex) 
 			{
-                FillMessageObject("IlboScreenHandler : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("IlboScreenHandler : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1475,7 +1475,7 @@ namespace EpUiPrf
 			}
 						catch (Exception ex) 
 			{
-                FillMessageObject("IlboScreenHandler : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("IlboScreenHandler : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
 			}
 		}

@@ -1883,7 +1883,7 @@ namespace EpUiPrf
             }
             catch (Exception e)
             {
-                FillMessageObject("eovwfcdschinq : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("eovwfcdschinq : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -1903,7 +1903,7 @@ namespace EpUiPrf
             }
             catch (Exception e)
             {
-                FillMessageObject("eovwfcdschinq : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("eovwfcdschinq : PreProcess2()", "ILBO0012", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -2031,7 +2031,7 @@ namespace EpUiPrf
             }
             catch (Exception e)
             {
-                FillMessageObject("eovwfcdschinq : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("eovwfcdschinq : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -2051,7 +2051,7 @@ namespace EpUiPrf
             }
             catch (Exception e)
             {
-                FillMessageObject("eovwfcdschinq : PreProcess1()", "ILBO0011", e.Message);
+                FillMessageObject("eovwfcdschinq : PreProcess3()", "ILBO0013", e.Message);
                 throw new Exception(e.Message, e);
             }
         }

@@ -1598,7 +1598,7 @@ namespace EpUiPrf
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("eovwfcdpartsinq : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("eovwfcdpartsinq : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1613,7 +1613,7 @@ namespace EpUiPrf
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("eovwfcdpartsinq : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("eovwfcdpartsinq : PreProcess2()", "ILBO0012", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1717,7 +1717,7 @@ namespace EpUiPrf
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("eovwfcdpartsinq : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("eovwfcdpartsinq : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1732,7 +1732,7 @@ namespace EpUiPrf
 			}
 			catch (Exception ex)
 			{
-				FillMessageObject("eovwfcdpartsinq : PreProcess1()", "ILBO0011", ex.Message);
+				FillMessageObject("eovwfcdpartsinq : PreProcess3()", "ILBO0013", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}

@@ -1543,7 +1543,7 @@ namespace EpUiPrf
 			}
 		}
 		/// <summary>
-		/// The message for this hook carries the PreProcess1 tag and code ILBO0011, as the line
+		/// The message for this hook carries the PreProcess2 tag and code ILBO0012, as the line
 		/// below shows.
 		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -1555,7 +1555,7 @@ namespace EpUiPrf
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("eovwfcdcmphstinq : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("eovwfcdcmphstinq : PreProcess2()", "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1568,7 +1568,7 @@ namespace EpUiPrf
 			}
 			catch ( Exception exx )
 			{
-				FillMessageObject( "eovwfcdcmphstinq : PreProcess1()", "ILBO0011", exx.Message );
+				FillMessageObject( "eovwfcdcmphstinq : PreProcess2()", "ILBO0012", exx.Message );
 				throw new  Exception( exx.Message, exx );
 			}
 		}
@@ -1657,7 +1657,7 @@ namespace EpUiPrf
 			}
 		}
 		/// <summary>
-		/// The message for this hook carries the PreProcess1 tag and code ILBO0011, as the line
+		/// The message for this hook carries the PreProcess3 tag and code ILBO0013, as the line
 		/// below shows.
 		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -1669,7 +1669,7 @@ namespace EpUiPrf
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("eovwfcdcmphstinq : PreProcess1()", "ILBO0011", exx.Message);
+				FillMessageObject("eovwfcdcmphstinq : PreProcess3()", "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1682,7 +1682,7 @@ namespace EpUiPrf
 			}
 			catch ( Exception exx )
 			{
-				FillMessageObject( "eovwfcdcmphstinq : PreProcess1()", "ILBO0011", exx.Message );
+				FillMessageObject( "eovwfcdcmphstinq : PreProcess3()", "ILBO0013", exx.Message );
 				throw new  Exception( exx.Message, exx );
 			}
 		}

@@ -1568,8 +1568,8 @@ namespace EpUiPrf
         }
 
 		/// <summary>
-		/// The report label and code here are the PreProcess1 ones, ILBO0011. Messages from this
-		/// hook will read as PreProcess1.
+		/// The report label and code here are the PreProcess2 ones, ILBO0012. Messages from this
+		/// hook will read as PreProcess2.
 		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref  Dictionary<string, object> htContextItems)
         {
@@ -1579,7 +1579,7 @@ namespace EpUiPrf
 			}
 			catch(Exception Ex)
 			{
-				FillMessageObject("eovwfcdcmplinq : PreProcess1()","ILBO0011",Ex.Message);
+				FillMessageObject("eovwfcdcmplinq : PreProcess2()","ILBO0012",Ex.Message);
 				throw new Exception(Ex.Message,Ex);
 			}
         }
@@ -1592,7 +1592,7 @@ namespace EpUiPrf
 			}
 			catch(Exception Ex)
 			{
-				FillMessageObject("eovwfcdcmplinq : PreProcess1()","ILBO0011",Ex.Message);
+				FillMessageObject("eovwfcdcmplinq : PreProcess2()","ILBO0012",Ex.Message);
 				throw new Exception(Ex.Message,Ex);
 			}
         }
@@ -1676,8 +1676,8 @@ namespace EpUiPrf
         }
 
 		/// <summary>
-		/// As with PreProcess2_After_ExecuteService, this reports under the PreProcess1 label and
-		/// code ILBO0011.
+		/// As with PreProcess2_After_ExecuteService, this reports under its own label and code,
+		/// PreProcess3 and ILBO0013.
 		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref  Dictionary<string, object> htContextItems)
         {
@@ -1687,7 +1687,7 @@ namespace EpUiPrf
 			}
 			catch(Exception Ex)
 			{
-				FillMessageObject("eovwfcdcmplinq : PreProcess1()","ILBO0011",Ex.Message);
+				FillMessageObject("eovwfcdcmplinq : PreProcess3()","ILBO0013",Ex.Message);
 				throw new Exception(Ex.Message,Ex);
 			}
         }
@@ -1700,7 +1700,7 @@ namespace EpUiPrf
 			}
 			catch(Exception Ex)
 			{
-				FillMessageObject("eovwfcdcmplinq : PreProcess1()","ILBO0011",Ex.Message);
+				FillMessageObject("eovwfcdcmplinq : PreProcess3()","ILBO0013",Ex.Message);
 				throw new Exception(Ex.Message,Ex);
 			}
         }

@@ -1219,7 +1219,7 @@ namespace EpUiPrf
 			}
 			catch(Exception ex) 
 			{ 
-				FillMessageObject ("eovwfcdpartefinq : PreProcess1()", "ILBO0011", ex.Message); throw new Exception(ex.Message,ex);
+				FillMessageObject ("eovwfcdpartefinq : PreProcess2()", "ILBO0012", ex.Message); throw new Exception(ex.Message,ex);
 			}
 		}
 
@@ -1232,7 +1232,7 @@ namespace EpUiPrf
 			}
 			catch(Exception ex) 
 			{ 
-				FillMessageObject ("eovwfcdpartefinq : PreProcess1()", "ILBO0011", ex.Message); throw new Exception(ex.Message,ex);
+				FillMessageObject ("eovwfcdpartefinq : PreProcess2()", "ILBO0012", ex.Message); throw new Exception(ex.Message,ex);
 			}
 		}
 		public bool PreProcess2_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -1313,7 +1313,7 @@ namespace EpUiPrf
 			}
 			catch(Exception ex) 
 			{ 
-				FillMessageObject ("eovwfcdpartefinq : PreProcess1()", "ILBO0011", ex.Message); throw new Exception(ex.Message,ex);
+				FillMessageObject ("eovwfcdpartefinq : PreProcess3()", "ILBO0013", ex.Message); throw new Exception(ex.Message,ex);
 			}
 		}
 
@@ -1326,7 +1326,7 @@ namespace EpUiPrf
 			}
 			catch(Exception ex) 
 			{ 
-				FillMessageObject ("eovwfcdpartefinq : PreProcess1()", "ILBO0011", ex.Message); throw new Exception(ex.Message,ex);
+				FillMessageObject ("eovwfcdpartefinq : PreProcess3()", "ILBO0013", ex.Message); throw new Exception(ex.Message,ex);
 			}
 		}
 		public bool PreProcess3_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems)

@@ -1376,8 +1376,7 @@ namespace EpUiPrf
             }
         }
         /// <summary>
-        /// This stage records its failures under the PreProcess1 text and number ILBO0011, not
-        /// under PreProcess2.
+        /// This stage records its failures under the PreProcess2 text and number ILBO0012.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1388,7 +1387,7 @@ namespace EpUiPrf
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("UiProfileIlboHandler : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("UiProfileIlboHandler : PreProcess2()", "ILBO0012", ex.Message);
                 throw (new Exception(ex.Message, ex));
             }
         }
@@ -1401,7 +1400,7 @@ namespace EpUiPrf
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("UiProfileIlboHandler : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("UiProfileIlboHandler : PreProcess2()", "ILBO0012", ex.Message);
                 throw (new Exception(ex.Message, ex));
             }
         }
@@ -1484,7 +1483,7 @@ namespace EpUiPrf
             }
         }
         /// <summary>
-        /// Failures here are recorded under the PreProcess1 text and number ILBO0011.
+        /// Failures here are recorded under the PreProcess3 text and number ILBO0013.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1495,7 +1494,7 @@ namespace EpUiPrf
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("UiProfileIlboHandler : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("UiProfileIlboHandler : PreProcess3()", "ILBO0013", ex.Message);
                 throw (new Exception(ex.Message, ex));
             }
         }
@@ -1508,7 +1507,7 @@ namespace EpUiPrf
             }
             catch (Exception ex)
             {
-                this.FillMessageObject("UiProfileIlboHandler : PreProcess1()", "ILBO0011", ex.Message);
+                this.FillMessageObject("UiProfileIlboHandler : PreProcess3()", "ILBO0013", ex.Message);
                 throw (new Exception(ex.Message, ex));
             }
         }

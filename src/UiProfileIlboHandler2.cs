@@ -1578,7 +1578,7 @@ namespace EpUiPrf
 
 
         /// <summary>
-        /// This hook reports under the PreProcess1 description and the code ILBO0011, not ILBO0012.
+        /// This hook reports under the PreProcess2 description and the code ILBO0012.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1588,7 +1588,7 @@ namespace EpUiPrf
             }
             catch (Exception ex)
             {
-                FillMessageObject("UiProfileIlboHandler2 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("UiProfileIlboHandler2 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1603,7 +1603,7 @@ namespace EpUiPrf
             }
             catch (Exception ex)
             {
-                FillMessageObject("UiProfileIlboHandler2 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("UiProfileIlboHandler2 : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1706,7 +1706,7 @@ namespace EpUiPrf
 
 
         /// <summary>
-        /// This hook reports under the PreProcess1 description and the code ILBO0011, not ILBO0013.
+        /// This hook reports under the PreProcess3 description and the code ILBO0013.
         /// </summary>
         public bool PreProcess3_After_ExecuteService(ref Dictionary<string, object> htContextItems)
         {
@@ -1716,7 +1716,7 @@ namespace EpUiPrf
             }
             catch (Exception ex)
             {
-                FillMessageObject("UiProfileIlboHandler2 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("UiProfileIlboHandler2 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -1731,7 +1731,7 @@ namespace EpUiPrf
             }
             catch (Exception ex)
             {
-                FillMessageObject("UiProfileIlboHandler2 : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("UiProfileIlboHandler2 : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
